@@ -605,6 +605,10 @@ public class Deal : MonoBehaviour
 		this.dealerFirstCard = GameObject.Find("dealerFirst");
 		print(RuntimeServices.op_Addition("DASDSADAS", this.dealerFirstCard.GetComponent<WhatCard>().cardNumber));
 		int dCard1 = this.dealerFirstCard.GetComponent<WhatCard>().cardNumber;
+		if (dCard1 == 11)
+		{
+			this.dealerAces++;
+		}
 		this.dealersHand += dCard1;
 		yield return new WaitForSeconds(this.waitTime);
 		this.DealSound();
@@ -649,7 +653,7 @@ public class Deal : MonoBehaviour
 
 	/// <summary>
 	/// Puts a face-down placeholder at dpos2. Insurance opens only when the dealer's first card has
-	/// cardNumber 11.
+	/// cardNumber 11, and then no chip of an earlier round stands.
 	/// </summary>
 	public virtual void Blank()
 	{
@@ -657,6 +661,8 @@ public class Deal : MonoBehaviour
 		this.blankCard.name = "blank";
 		if (this.dealerFirstCard.GetComponent<WhatCard>().cardNumber == 11)
 		{
+			this.insurance5 = false;
+			this.insurance10 = false;
 			this.InsuranceBetAvaible = true;
 			this.insurancewrite.SetActive(true);
 		}
@@ -960,8 +966,8 @@ public class Deal : MonoBehaviour
 		this.pushCube.active = true;
 		this.madeBet = false;
 		this.yourBet.gameObject.active = true;
-		// A push returns lastBet, the stake that was dealt, to cash.
-		this.cash += this.lastBet;
+		// A push returns the stake, placeBet, to cash.
+		this.cash += this.placeBet;
 	}
 
 	public virtual void DealerBlackJack()
