@@ -236,7 +236,6 @@ namespace UnityEngine
 		}
 	}
 
-	[AttributeUsage(AttributeTargets.Class)]
 	public sealed class ExecuteInEditModeAttribute : Attribute
 	{
 	}
