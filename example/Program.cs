@@ -12,17 +12,17 @@ public class Program
 		table.Start();
 		Console.WriteLine(table.Show());
 		string line;
-		while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
+		while ((line = Console.ReadLine()) != null && (line = line.Trim()) != "quit")
 		{
-			string[] words = line.Trim().Split(' ');
+			string[] words = line.Split(' ');
 			float seconds;
 			if (words.Length == 2 && words[0] == "wait" && float.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out seconds))
 			{
 				table.Wait(seconds);
 			}
-			else if (!table.Click(line.Trim()))
+			else if (!table.Click(line))
 			{
-				Console.WriteLine("no button \"" + line.Trim() + "\" on screen");
+				Console.WriteLine("no button \"" + line + "\" on screen");
 				continue;
 			}
 			Console.WriteLine(table.Show());
