@@ -358,11 +358,12 @@ public class Deal : MonoBehaviour
 			{
 			}
 		}
-		if (!this.madeBet)
+		if (!this.madeBet && !this.Finished)
 		{
 			this.placeBetText.active = true;
-			// Chips are offered only before a deal, and each chip only while cash covers its
-			// value, so betting never takes the balance below zero.
+			// Chips are offered only before a deal, not while a result still holds its stake in
+			// placeBet, and each chip only while cash covers its value, so betting never takes the
+			// balance below zero.
 			if (this.cash >= 5 && GUI.Button(new Rect((float)Screen.width * 0.046f, (float)Screen.height * 0.788f, (float)Screen.width * 0.15f, (float)Screen.width * 0.15f), string.Empty, this.Chip5) && !this.blockbuttons)
 			{
 				this.BetSound();

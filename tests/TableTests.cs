@@ -205,6 +205,8 @@ public class TableTests
 		table.Wait(1.7f);
 		Assert.True(table.deal.pBJText.active);
 		Assert.DoesNotContain("Rebet", table.Buttons());
+		// A chip bet now would join the settled stake, which the clearing drops.
+		Assert.DoesNotContain("Chip5", table.Buttons());
 		table.Wait(0.4f);
 		Assert.False(table.deal.pBJText.active);
 		Assert.Null(GameObject.Find("playerFirst"));
