@@ -24,65 +24,49 @@ public class Deal : MonoBehaviour
 
 	public virtual void PlayClickSound()
 	{
-		AudioClip loadedClip = null;
-		loadedClip = Resources.Load("button") as AudioClip;
-		this.ClickSource.clip = loadedClip;
+		this.ClickSource.clip = Resources.Load("button") as AudioClip;
 		this.ClickSource.Play();
 	}
 
 	public virtual void BetSound()
 	{
-		AudioClip loadedClip = null;
-		loadedClip = Resources.Load("bet") as AudioClip;
-		this.BetSource.clip = loadedClip;
+		this.BetSource.clip = Resources.Load("bet") as AudioClip;
 		this.BetSource.Play();
 	}
 
 	public virtual void BlackjackSound()
 	{
-		AudioClip loadedClip = null;
-		loadedClip = Resources.Load("blackjack") as AudioClip;
-		this.BlackjackSource.clip = loadedClip;
+		this.BlackjackSource.clip = Resources.Load("blackjack") as AudioClip;
 		this.BlackjackSource.Play();
 	}
 
 	public virtual void LoseSound()
 	{
-		AudioClip loadedClip = null;
-		loadedClip = Resources.Load("lose") as AudioClip;
-		this.LoseSource.clip = loadedClip;
+		this.LoseSource.clip = Resources.Load("lose") as AudioClip;
 		this.LoseSource.Play();
 	}
 
 	public virtual void PushSound()
 	{
-		AudioClip loadedClip = null;
-		loadedClip = Resources.Load("push") as AudioClip;
-		this.PushSource.clip = loadedClip;
+		this.PushSource.clip = Resources.Load("push") as AudioClip;
 		this.PushSource.Play();
 	}
 
 	public virtual void WinSound()
 	{
-		AudioClip loadedClip = null;
-		loadedClip = Resources.Load("win") as AudioClip;
-		this.WinSource.clip = loadedClip;
+		this.WinSource.clip = Resources.Load("win") as AudioClip;
 		this.WinSource.Play();
 	}
 
 	public virtual void DealSound()
 	{
-		AudioClip loadedClip = null;
-		loadedClip = Resources.Load("card") as AudioClip;
-		this.DealSource.clip = loadedClip;
+		this.DealSource.clip = Resources.Load("card") as AudioClip;
 		this.DealSource.Play();
 	}
 
 	public virtual void BonusSound()
 	{
-		AudioClip loadedClip = null;
-		loadedClip = Resources.Load("bonus") as AudioClip;
-		this.BonusSource.clip = loadedClip;
+		this.BonusSource.clip = Resources.Load("bonus") as AudioClip;
 		this.BonusSource.Play();
 	}
 
