@@ -186,18 +186,18 @@ public class Deal : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		GUI.skin = this.pokerSkin;
-		GUI.DrawTexture(new Rect((float)Screen.width * 0.046f, (float)Screen.height * 0.788f, (float)Screen.width * 0.15f, (float)Screen.width * 0.15f), this.Chip5G);
-		GUI.DrawTexture(new Rect((float)Screen.width * 0.231f, (float)Screen.height * 0.8f, (float)Screen.width * 0.15f, (float)Screen.width * 0.15f), this.Chip10G);
-		GUI.DrawTexture(new Rect((float)Screen.width * 0.423f, (float)Screen.height * 0.81f, (float)Screen.width * 0.15f, (float)Screen.width * 0.15f), this.Chip25G);
-		GUI.DrawTexture(new Rect((float)Screen.width * 0.613f, (float)Screen.height * 0.8f, (float)Screen.width * 0.15f, (float)Screen.width * 0.15f), this.Chip50G);
-		GUI.DrawTexture(new Rect((float)Screen.width * 0.8f, (float)Screen.height * 0.788f, (float)Screen.width * 0.15f, (float)Screen.width * 0.15f), this.Chip100G);
+		GUI.DrawTexture(new Rect(Screen.width * 0.046f, Screen.height * 0.788f, Screen.width * 0.15f, Screen.width * 0.15f), this.Chip5G);
+		GUI.DrawTexture(new Rect(Screen.width * 0.231f, Screen.height * 0.8f, Screen.width * 0.15f, Screen.width * 0.15f), this.Chip10G);
+		GUI.DrawTexture(new Rect(Screen.width * 0.423f, Screen.height * 0.81f, Screen.width * 0.15f, Screen.width * 0.15f), this.Chip25G);
+		GUI.DrawTexture(new Rect(Screen.width * 0.613f, Screen.height * 0.8f, Screen.width * 0.15f, Screen.width * 0.15f), this.Chip50G);
+		GUI.DrawTexture(new Rect(Screen.width * 0.8f, Screen.height * 0.788f, Screen.width * 0.15f, Screen.width * 0.15f), this.Chip100G);
 		if (this.IsIphone)
 		{
-			GUI.DrawTexture(new Rect((float)Screen.width * 0.46f, (float)Screen.height * 0.642f, (float)Screen.width * 0.1f, (float)Screen.width * 0.1f), this.ChipPariat);
+			GUI.DrawTexture(new Rect(Screen.width * 0.46f, Screen.height * 0.642f, Screen.width * 0.1f, Screen.width * 0.1f), this.ChipPariat);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect((float)Screen.width * 0.46f, (float)Screen.height * 0.63f, (float)Screen.width * 0.1f, (float)Screen.width * 0.1f), this.ChipPariat);
+			GUI.DrawTexture(new Rect(Screen.width * 0.46f, Screen.height * 0.63f, Screen.width * 0.1f, Screen.width * 0.1f), this.ChipPariat);
 		}
 		// Measured from flicaritTime, the prompt shows for 0 to 0.5 s, hides, shows again for 1 to
 		// 1.5 s, and stays on after 2 s. Resetting flicaritTime makes it blink twice.
@@ -212,7 +212,7 @@ public class Deal : MonoBehaviour
 		if (this.showDealButton)
 		{
 			this.dealRebetText.text = "Deal";
-			if (GUI.Button(new Rect((float)Screen.width * 0.73f, (float)Screen.height * 0.93f, (float)Screen.width * 0.22f, (float)Screen.height * 0.065f), string.Empty, this.DealStyle) && !this.blockbuttons)
+			if (GUI.Button(new Rect(Screen.width * 0.73f, Screen.height * 0.93f, Screen.width * 0.22f, Screen.height * 0.065f), string.Empty, this.DealStyle) && !this.blockbuttons)
 			{
 				this.PlayClickSound();
 				if (this.placeBet > 0)
@@ -226,11 +226,11 @@ public class Deal : MonoBehaviour
 					this.showStandButton = false;
 				}
 			}
-			if (GUI.Button(new Rect((float)Screen.width * 0.39f, (float)Screen.height * 0.93f, (float)Screen.width * 0.3f, (float)Screen.height * 0.065f), string.Empty, this.RebetStyle) && !this.blockbuttons)
+			if (GUI.Button(new Rect(Screen.width * 0.39f, Screen.height * 0.93f, Screen.width * 0.3f, Screen.height * 0.065f), string.Empty, this.RebetStyle) && !this.blockbuttons)
 			{
 				this.PlayClickSound();
 			}
-			if (GUI.Button(new Rect((float)Screen.width * 0.05f, (float)Screen.height * 0.93f, (float)Screen.width * 0.3f, (float)Screen.height * 0.065f), string.Empty, this.ClearStyle) && !this.blockbuttons)
+			if (GUI.Button(new Rect(Screen.width * 0.05f, Screen.height * 0.93f, Screen.width * 0.3f, Screen.height * 0.065f), string.Empty, this.ClearStyle) && !this.blockbuttons)
 			{
 				this.PlayClickSound();
 				this.DestroyAll();
@@ -243,7 +243,7 @@ public class Deal : MonoBehaviour
 		if (this.cash > 0 && this.cash >= this.lastBet && this.showRebetButton)
 		{
 			this.dealRebetText.text = "Rebet";
-			if (GUI.Button(new Rect((float)Screen.width * 0.73f, (float)Screen.height * 0.93f, (float)Screen.width * 0.22f, (float)Screen.height * 0.065f), string.Empty, this.DealStyle) && !this.blockbuttons)
+			if (GUI.Button(new Rect(Screen.width * 0.73f, Screen.height * 0.93f, Screen.width * 0.22f, Screen.height * 0.065f), string.Empty, this.DealStyle) && !this.blockbuttons)
 			{
 				this.PlayClickSound();
 				if (this.placeBet > 0)
@@ -265,7 +265,7 @@ public class Deal : MonoBehaviour
 			}
 			// Rebet needs a previous bet. When no chips are on the table, it takes lastBet from
 			// cash again. The showing condition cash >= lastBet keeps that from going negative.
-			if (GUI.Button(new Rect((float)Screen.width * 0.39f, (float)Screen.height * 0.93f, (float)Screen.width * 0.3f, (float)Screen.height * 0.065f), string.Empty, this.RebetStyle) && this.lastBet > 0 && !this.blockbuttons)
+			if (GUI.Button(new Rect(Screen.width * 0.39f, Screen.height * 0.93f, Screen.width * 0.3f, Screen.height * 0.065f), string.Empty, this.RebetStyle) && this.lastBet > 0 && !this.blockbuttons)
 			{
 				this.PlayClickSound();
 				this.DestroyAll();
@@ -282,7 +282,7 @@ public class Deal : MonoBehaviour
 					this.cash -= this.lastBet;
 				}
 			}
-			if (GUI.Button(new Rect((float)Screen.width * 0.05f, (float)Screen.height * 0.93f, (float)Screen.width * 0.3f, (float)Screen.height * 0.065f), string.Empty, this.ClearStyle) && !this.blockbuttons)
+			if (GUI.Button(new Rect(Screen.width * 0.05f, Screen.height * 0.93f, Screen.width * 0.3f, Screen.height * 0.065f), string.Empty, this.ClearStyle) && !this.blockbuttons)
 			{
 				this.PlayClickSound();
 				this.DestroyAll();
@@ -292,7 +292,7 @@ public class Deal : MonoBehaviour
 				this.placeBet = 0;
 			}
 		}
-		if (this.showStandButton && GUI.Button(new Rect((float)Screen.width * 0.39f, (float)Screen.height * 0.93f, (float)Screen.width * 0.22f, (float)Screen.height * 0.065f), string.Empty, this.StandStyle))
+		if (this.showStandButton && GUI.Button(new Rect(Screen.width * 0.39f, Screen.height * 0.93f, Screen.width * 0.22f, Screen.height * 0.065f), string.Empty, this.StandStyle))
 		{
 			this.PlayClickSound();
 			this.StartCoroutine(this.FinishDealersHand());
@@ -302,7 +302,7 @@ public class Deal : MonoBehaviour
 		}
 		// playerHit1 is true only before the first hit, so doubling is offered only on the first
 		// two cards. The extra card goes to posHit1.
-		if (this.cash >= this.lastBet && this.showDoubleDown && this.playerHit1 && GUI.Button(new Rect((float)Screen.width * 0.05f, (float)Screen.height * 0.93f, (float)Screen.width * 0.22f, (float)Screen.height * 0.065f), string.Empty, this.Double))
+		if (this.cash >= this.lastBet && this.showDoubleDown && this.playerHit1 && GUI.Button(new Rect(Screen.width * 0.05f, Screen.height * 0.93f, Screen.width * 0.22f, Screen.height * 0.065f), string.Empty, this.Double))
 		{
 			this.PlayClickSound();
 			this.hideHitButtons = true;
@@ -337,8 +337,8 @@ public class Deal : MonoBehaviour
 		if (this.showWatch && this.ShowBonus)
 		{
 			GUI.depth = -2;
-			GUI.DrawTexture(new Rect((float)0, (float)0, (float)Screen.width, (float)Screen.height), this.WatchBackground);
-			if (GUI.Button(new Rect((float)Screen.width * 0.2f, (float)Screen.height * 0.51f, (float)Screen.width * 0.59f, (float)Screen.height * 0.08f), string.Empty, this.WatchButtonStyle))
+			GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), this.WatchBackground);
+			if (GUI.Button(new Rect(Screen.width * 0.2f, Screen.height * 0.51f, Screen.width * 0.59f, Screen.height * 0.08f), string.Empty, this.WatchButtonStyle))
 			{
 			}
 		}
@@ -348,7 +348,7 @@ public class Deal : MonoBehaviour
 			// Chips are offered only before a deal, not while a result still holds its stake in
 			// placeBet, and each chip only while cash covers its value, so betting never takes the
 			// balance below zero.
-			if (this.cash >= 5 && GUI.Button(new Rect((float)Screen.width * 0.046f, (float)Screen.height * 0.788f, (float)Screen.width * 0.15f, (float)Screen.width * 0.15f), string.Empty, this.Chip5) && !this.blockbuttons)
+			if (this.cash >= 5 && GUI.Button(new Rect(Screen.width * 0.046f, Screen.height * 0.788f, Screen.width * 0.15f, Screen.width * 0.15f), string.Empty, this.Chip5) && !this.blockbuttons)
 			{
 				this.BetSound();
 				this.ChipPariat = this.Chip5.normal.background;
@@ -358,7 +358,7 @@ public class Deal : MonoBehaviour
 				this.showDealButton = true;
 				this.showRebetButton = false;
 			}
-			if (this.cash >= 10 && GUI.Button(new Rect((float)Screen.width * 0.231f, (float)Screen.height * 0.8f, (float)Screen.width * 0.15f, (float)Screen.width * 0.15f), string.Empty, this.Chip10) && !this.blockbuttons)
+			if (this.cash >= 10 && GUI.Button(new Rect(Screen.width * 0.231f, Screen.height * 0.8f, Screen.width * 0.15f, Screen.width * 0.15f), string.Empty, this.Chip10) && !this.blockbuttons)
 			{
 				this.BetSound();
 				this.ChipPariat = this.Chip10.normal.background;
@@ -368,7 +368,7 @@ public class Deal : MonoBehaviour
 				this.showDealButton = true;
 				this.showRebetButton = false;
 			}
-			if (this.cash >= 25 && GUI.Button(new Rect((float)Screen.width * 0.423f, (float)Screen.height * 0.81f, (float)Screen.width * 0.15f, (float)Screen.width * 0.15f), string.Empty, this.Chip25) && !this.blockbuttons)
+			if (this.cash >= 25 && GUI.Button(new Rect(Screen.width * 0.423f, Screen.height * 0.81f, Screen.width * 0.15f, Screen.width * 0.15f), string.Empty, this.Chip25) && !this.blockbuttons)
 			{
 				this.BetSound();
 				this.ChipPariat = this.Chip25.normal.background;
@@ -378,7 +378,7 @@ public class Deal : MonoBehaviour
 				this.showDealButton = true;
 				this.showRebetButton = false;
 			}
-			if (this.cash >= 50 && GUI.Button(new Rect((float)Screen.width * 0.613f, (float)Screen.height * 0.8f, (float)Screen.width * 0.15f, (float)Screen.width * 0.15f), string.Empty, this.Chip50) && !this.blockbuttons)
+			if (this.cash >= 50 && GUI.Button(new Rect(Screen.width * 0.613f, Screen.height * 0.8f, Screen.width * 0.15f, Screen.width * 0.15f), string.Empty, this.Chip50) && !this.blockbuttons)
 			{
 				this.BetSound();
 				this.ChipPariat = this.Chip50.normal.background;
@@ -388,7 +388,7 @@ public class Deal : MonoBehaviour
 				this.showDealButton = true;
 				this.showRebetButton = false;
 			}
-			if (this.cash >= 100 && GUI.Button(new Rect((float)Screen.width * 0.8f, (float)Screen.height * 0.788f, (float)Screen.width * 0.15f, (float)Screen.width * 0.15f), string.Empty, this.Chip100) && !this.blockbuttons)
+			if (this.cash >= 100 && GUI.Button(new Rect(Screen.width * 0.8f, Screen.height * 0.788f, Screen.width * 0.15f, Screen.width * 0.15f), string.Empty, this.Chip100) && !this.blockbuttons)
 			{
 				this.BetSound();
 				this.ChipPariat = this.Chip100.normal.background;
@@ -401,10 +401,10 @@ public class Deal : MonoBehaviour
 		}
 		if (this.InsuranceBetAvaible)
 		{
-			GUI.DrawTexture(new Rect((float)Screen.width * 0.76f, (float)Screen.height * 0.35f, (float)Screen.width * 0.1f, (float)Screen.width * 0.1f), this.ChipPariatInsurance);
+			GUI.DrawTexture(new Rect(Screen.width * 0.76f, Screen.height * 0.35f, Screen.width * 0.1f, Screen.width * 0.1f), this.ChipPariatInsurance);
 			// BetOnceInsurance allows one insurance chip per round. The result methods clear it
 			// again.
-			if (this.cash >= 5 && !this.BetOnceInsurance && GUI.Button(new Rect((float)Screen.width * 0.046f, (float)Screen.height * 0.788f, (float)Screen.width * 0.15f, (float)Screen.width * 0.15f), string.Empty, this.Chip5) && !this.BetOnceInsurance)
+			if (this.cash >= 5 && !this.BetOnceInsurance && GUI.Button(new Rect(Screen.width * 0.046f, Screen.height * 0.788f, Screen.width * 0.15f, Screen.width * 0.15f), string.Empty, this.Chip5) && !this.BetOnceInsurance)
 			{
 				this.BetSound();
 				this.insurance5 = true;
@@ -413,7 +413,7 @@ public class Deal : MonoBehaviour
 				this.cash -= 5;
 				this.BetOnceInsurance = true;
 			}
-			if (this.cash >= 10 && !this.BetOnceInsurance && GUI.Button(new Rect((float)Screen.width * 0.231f, (float)Screen.height * 0.8f, (float)Screen.width * 0.15f, (float)Screen.width * 0.15f), string.Empty, this.Chip10) && !this.BetOnceInsurance)
+			if (this.cash >= 10 && !this.BetOnceInsurance && GUI.Button(new Rect(Screen.width * 0.231f, Screen.height * 0.8f, Screen.width * 0.15f, Screen.width * 0.15f), string.Empty, this.Chip10) && !this.BetOnceInsurance)
 			{
 				this.BetSound();
 				this.insurance5 = false;
@@ -453,11 +453,11 @@ public class Deal : MonoBehaviour
 				this.playbonussound = false;
 			}
 			GUI.depth = -3;
-			GUI.DrawTexture(new Rect((float)0, (float)0, (float)Screen.width, (float)Screen.height), this.BonusBackground);
-			if (GUI.Button(new Rect((float)Screen.width * 0.2f, (float)Screen.height * 0.51f, (float)Screen.width * 0.59f, (float)Screen.height * 0.08f), string.Empty, this.WatchButtonStyle))
+			GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), this.BonusBackground);
+			if (GUI.Button(new Rect(Screen.width * 0.2f, Screen.height * 0.51f, Screen.width * 0.59f, Screen.height * 0.08f), string.Empty, this.WatchButtonStyle))
 			{
 			}
-			if (GUI.Button(new Rect((float)Screen.width * 0.2f, (float)Screen.height * 0.69f, (float)Screen.width * 0.59f, (float)Screen.height * 0.08f), string.Empty, this.NoThanksStyle))
+			if (GUI.Button(new Rect(Screen.width * 0.2f, Screen.height * 0.69f, Screen.width * 0.59f, Screen.height * 0.08f), string.Empty, this.NoThanksStyle))
 			{
 				this.blockbuttons = false;
 				this.PlayClickSound();
@@ -469,7 +469,7 @@ public class Deal : MonoBehaviour
 		// card lands at its own posHit slot. This block offers four hits at most.
 		if (!this.hideHitButtons)
 		{
-			if (this.playerHit1 && GUI.Button(new Rect((float)Screen.width * 0.73f, (float)Screen.height * 0.93f, (float)Screen.width * 0.22f, (float)Screen.height * 0.065f), string.Empty, this.Hit))
+			if (this.playerHit1 && GUI.Button(new Rect(Screen.width * 0.73f, Screen.height * 0.93f, Screen.width * 0.22f, Screen.height * 0.065f), string.Empty, this.Hit))
 			{
 				this.PlayClickSound();
 				this.DealSound();
@@ -493,7 +493,7 @@ public class Deal : MonoBehaviour
 				this.playerHit1 = false;
 				this.playerHit2 = true;
 			}
-			if (this.playerHit2 && GUI.Button(new Rect((float)Screen.width * 0.73f, (float)Screen.height * 0.93f, (float)Screen.width * 0.22f, (float)Screen.height * 0.065f), string.Empty, this.Hit))
+			if (this.playerHit2 && GUI.Button(new Rect(Screen.width * 0.73f, Screen.height * 0.93f, Screen.width * 0.22f, Screen.height * 0.065f), string.Empty, this.Hit))
 			{
 				this.PlayClickSound();
 				this.DealSound();
@@ -515,7 +515,7 @@ public class Deal : MonoBehaviour
 				this.playerHit2 = false;
 				this.playerHit3 = true;
 			}
-			if (this.playerHit3 && GUI.Button(new Rect((float)Screen.width * 0.73f, (float)Screen.height * 0.93f, (float)Screen.width * 0.22f, (float)Screen.height * 0.065f), string.Empty, this.Hit))
+			if (this.playerHit3 && GUI.Button(new Rect(Screen.width * 0.73f, Screen.height * 0.93f, Screen.width * 0.22f, Screen.height * 0.065f), string.Empty, this.Hit))
 			{
 				this.PlayClickSound();
 				this.DealSound();
@@ -537,7 +537,7 @@ public class Deal : MonoBehaviour
 				this.playerHit3 = false;
 				this.playerHit4 = true;
 			}
-			if (this.playerHit4 && GUI.Button(new Rect((float)Screen.width * 0.73f, (float)Screen.height * 0.93f, (float)Screen.width * 0.22f, (float)Screen.height * 0.065f), string.Empty, this.Hit))
+			if (this.playerHit4 && GUI.Button(new Rect(Screen.width * 0.73f, Screen.height * 0.93f, Screen.width * 0.22f, Screen.height * 0.065f), string.Empty, this.Hit))
 			{
 				this.PlayClickSound();
 				this.DealSound();
@@ -642,7 +642,7 @@ public class Deal : MonoBehaviour
 	/// </summary>
 	public virtual void Blank()
 	{
-		this.blankCard = ((UnityEngine.Object.Instantiate(this.blank, this.dpos2.transform.position, this.dpos2.transform.rotation)) as GameObject);
+		this.blankCard = UnityEngine.Object.Instantiate(this.blank, this.dpos2.transform.position, this.dpos2.transform.rotation) as GameObject;
 		this.blankCard.name = "blank";
 		if (this.dealerFirstCard.GetComponent<WhatCard>().cardNumber == 11)
 		{
@@ -996,8 +996,8 @@ public class Deal : MonoBehaviour
 		this.showDoubleDown = false;
 		// Blackjack pays 2.5 times the stake, and the sum is truncated to an int. With cash 100
 		// and a 5 bet, 112.5 becomes 112.
-		float scorMare = (float)this.placeBet * 2.5f;
-		this.cash = (int)((float)this.cash + scorMare);
+		float scorMare = this.placeBet * 2.5f;
+		this.cash = (int)(this.cash + scorMare);
 		iTweenEvent.GetEvent(this.bounceCashText, "cash").Play();
 		this.madeBet = false;
 		this.yourBet.gameObject.active = true;
@@ -1015,7 +1015,7 @@ public class Deal : MonoBehaviour
 			this.ResetDeck();
 		}
 		int randomCard = UnityEngine.Random.Range(0, this.cards.Count);
-		GameObject returnCard = (UnityEngine.Object.Instantiate(this.cards[randomCard])) as GameObject;
+		GameObject returnCard = UnityEngine.Object.Instantiate(this.cards[randomCard]) as GameObject;
 		this.cards.RemoveAt(randomCard);
 		return returnCard;
 	}
