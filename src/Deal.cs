@@ -308,9 +308,9 @@ public class Deal : MonoBehaviour
 			this.hideHitButtons = true;
 			this.showStandButton = false;
 			this.showDoubleDown = false;
-			GameObject toBeHit3 = this.DealCard();
-			toBeHit3.transform.position = this.posHit1.transform.position;
-			toBeHit3.name = "double";
+			GameObject toBeHit = this.DealCard();
+			toBeHit.transform.position = this.posHit1.transform.position;
+			toBeHit.name = "double";
 			this.doubleDown = GameObject.Find("double");
 			int doubleValue = this.doubleDown.GetComponent<WhatCard>().cardNumber;
 			// Doubling adds lastBet to the stake and takes it from cash. For example, a 25 stake
@@ -570,9 +570,9 @@ public class Deal : MonoBehaviour
 	{
 		yield return new WaitForSeconds(this.waitTime);
 		this.DealSound();
-		GameObject newCard3 = this.DealCard();
-		newCard3.transform.position = this.pPos1.transform.position;
-		newCard3.name = "playerFirst";
+		GameObject playerFirst = this.DealCard();
+		playerFirst.transform.position = this.pPos1.transform.position;
+		playerFirst.name = "playerFirst";
 		this.playerFirstCard = GameObject.Find("playerFirst");
 		int card1Value = this.playerFirstCard.GetComponent<WhatCard>().cardNumber;
 		if (card1Value == 11)
@@ -584,9 +584,9 @@ public class Deal : MonoBehaviour
 		this.playersHand += card1Value;
 		yield return new WaitForSeconds(this.waitTime);
 		this.DealSound();
-		GameObject newCard1 = this.DealCard();
-		newCard1.transform.position = this.dpos1.transform.position;
-		newCard1.name = "dealerFirst";
+		GameObject dealerFirst = this.DealCard();
+		dealerFirst.transform.position = this.dpos1.transform.position;
+		dealerFirst.name = "dealerFirst";
 		this.dealerFirstCard = GameObject.Find("dealerFirst");
 		print(RuntimeServices.op_Addition("DASDSADAS", this.dealerFirstCard.GetComponent<WhatCard>().cardNumber));
 		int dCard1 = this.dealerFirstCard.GetComponent<WhatCard>().cardNumber;
@@ -597,9 +597,9 @@ public class Deal : MonoBehaviour
 		this.dealersHand += dCard1;
 		yield return new WaitForSeconds(this.waitTime);
 		this.DealSound();
-		GameObject newCard4 = this.DealCard();
-		newCard4.transform.position = this.pPos2.transform.position;
-		newCard4.name = "playerSecond";
+		GameObject playerSecond = this.DealCard();
+		playerSecond.transform.position = this.pPos2.transform.position;
+		playerSecond.name = "playerSecond";
 		this.playerSecondCard = GameObject.Find("playerSecond");
 		int card2Value = this.playerSecondCard.GetComponent<WhatCard>().cardNumber;
 		if (card2Value == 11)
