@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
@@ -428,7 +427,7 @@ public class Deal : MonoBehaviour
 			if (this.insurancewin)
 			{
 				print("E BINE SI AICI");
-				print(RuntimeServices.op_Addition(RuntimeServices.op_Addition(this.insurance5, " si "), this.insurance10));
+				print(this.insurance5 + " si " + this.insurance10);
 				if (this.insurance5)
 				{
 					print("DAMI 10");
@@ -588,7 +587,7 @@ public class Deal : MonoBehaviour
 		dealerFirst.transform.position = this.dpos1.transform.position;
 		dealerFirst.name = "dealerFirst";
 		this.dealerFirstCard = GameObject.Find("dealerFirst");
-		print(RuntimeServices.op_Addition("DASDSADAS", this.dealerFirstCard.GetComponent<WhatCard>().cardNumber));
+		print("DASDSADAS" + this.dealerFirstCard.GetComponent<WhatCard>().cardNumber);
 		int dCard1 = this.dealerFirstCard.GetComponent<WhatCard>().cardNumber;
 		if (dCard1 == 11)
 		{
@@ -627,10 +626,10 @@ public class Deal : MonoBehaviour
 		this.Blank();
 		this.CheckSum();
 		this.CheckDealerSum();
-		this.playerTextMesh.text = RuntimeServices.op_Addition(this.prefix, this.playersHand);
+		this.playerTextMesh.text = this.prefix + this.playersHand;
 		this.playerTextMesh.gameObject.active = true;
 		this.textBackingPlayer.SetActive(true);
-		this.dealerTextMesh.text = RuntimeServices.op_Addition(this.dPrefix, this.dealersHand);
+		this.dealerTextMesh.text = this.dPrefix + this.dealersHand;
 		this.dealerTextMesh.gameObject.active = true;
 		this.textBackingDealer.SetActive(true);
 		this.playerHit1 = true;
@@ -836,7 +835,7 @@ public class Deal : MonoBehaviour
 			this.howManyAces--;
 			this.playersHand -= 10;
 		}
-		this.playerTextMesh.text = RuntimeServices.op_Addition(this.prefix, this.playersHand);
+		this.playerTextMesh.text = this.prefix + this.playersHand;
 		if (this.playersHand > 21)
 		{
 			this.Bust();
@@ -858,7 +857,7 @@ public class Deal : MonoBehaviour
 			this.dealerAces--;
 			this.dealersHand -= 10;
 		}
-		this.dealerTextMesh.text = RuntimeServices.op_Addition(this.dPrefix, this.dealersHand);
+		this.dealerTextMesh.text = this.dPrefix + this.dealersHand;
 		if (this.dealersHand > 21)
 		{
 			this.Win();
