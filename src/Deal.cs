@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityScript.Lang;
 
 [Serializable]
 [ExecuteInEditMode]
@@ -77,10 +76,10 @@ public class Deal : MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		print(UnityBuiltins.parseFloat(Screen.height) / UnityBuiltins.parseFloat(Screen.width));
-		if (UnityBuiltins.parseFloat(Screen.height) / UnityBuiltins.parseFloat(Screen.width) <= 1.2f || UnityBuiltins.parseFloat(Screen.height) / UnityBuiltins.parseFloat(Screen.width) >= 1.4f)
+		print((float)Screen.height / Screen.width);
+		if ((float)Screen.height / Screen.width <= 1.2f || (float)Screen.height / Screen.width >= 1.4f)
 		{
-			if (UnityBuiltins.parseFloat(Screen.height) / UnityBuiltins.parseFloat(Screen.width) <= 1.4f || UnityBuiltins.parseFloat(Screen.height) / UnityBuiltins.parseFloat(Screen.width) >= 1.6f)
+			if ((float)Screen.height / Screen.width <= 1.4f || (float)Screen.height / Screen.width >= 1.6f)
 			{
 				print("E IPHONE");
 				this.IsIphone = true;
