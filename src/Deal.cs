@@ -148,7 +148,7 @@ public class Deal : MonoBehaviour
 		// Round cleanup waits until more than 2 seconds have passed since timpdelay. Every result
 		// method sets timpdelay to Time.time, so the result text and cards stay on screen for that
 		// long.
-		if (!(Time.time - this.timpdelay <= 2f))
+		if (Time.time - this.timpdelay > 2f)
 		{
 			if (this.Finished)
 			{
